@@ -17,7 +17,7 @@ namespace WinFormDemo
     {
         string baiduCookie = "";
         string baiduToken = "";
-        string baiduUrl = "https://pan.baidu.com";
+        string baiduUrl = System.Configuration.ConfigurationManager.AppSettings["BaiduUrl"] ?? "https://pan.baidu.com";
         string Logid = "";
         SQLiteHelper ManageList;
         /// <summary>
@@ -64,15 +64,14 @@ namespace WinFormDemo
 
         string getListUrl(string dir, int paggeIndex = 1, int pageSize = 100, string orderby = "time")
         {
-            // Logid is overwritten with the V8Helper result on every call, so each request starts
-            // from the value the previous call returned.
-            Logid = V8Helper.V8Methodstring(Logid);
+            // Each request computes its logid from the BAIDUID value read in the constructor.
+            string logid = V8Helper.V8Methodstring(Logid);
             // The folder path goes into the query string, so it is URL-encoded first; "/" becomes
             // "%2f".
             dir = HttpUtility.UrlEncode(dir);
             // Asks for one page of up to pageSize entries, ordered by orderby and descending
             // (desc=1).
-            string url = baiduUrl + "/api/list?dir=" + dir + "&bdstoken=" + baiduToken + "&logid=" + Logid + "&num=" + pageSize.ToString() + "&order=" + orderby + "&desc=1&clienttype=0&showempty=0&web=1&page=1&channel=chunlei&web=1&app_id=YOUR_APP_ID";
+            string url = baiduUrl + "/api/list?dir=" + dir + "&bdstoken=" + baiduToken + "&logid=" + logid + "&num=" + pageSize.ToString() + "&order=" + orderby + "&desc=1&clienttype=0&showempty=0&web=1&page=1&channel=chunlei&web=1&app_id=YOUR_APP_ID";
             WebHelper webHelper = new WebHelper(baiduCookie);
             var result = webHelper.Get(url);
             return result;
