@@ -43,7 +43,7 @@ namespace WinFormDemo
         {
             // txtServerPath starts as "/", so the first listing is the drive root.
             string result = getListUrl(txtServerPath.Text.Trim(), 1, 100, "time");
-            JArray jarr = JArray.Parse((JObject.Parse(result)["list"]).ToString());
+            JArray jarr = JArray.Parse((JObject.Parse(result)["list"] ?? new JArray()).ToString());
             for (int i = 0; i < jarr.Count; i++)
             {
                 JObject jsonObj = JObject.Parse(jarr[i].ToString());
@@ -94,9 +94,10 @@ namespace WinFormDemo
             // and as the chosen server folder.
             string path = treeView_serverPath.SelectedNode.Text.Trim();
             txtServerPath.Text = path;
+            treeView_serverPath.SelectedNode.Nodes.Clear();
 
             string result = getListUrl(path, 1, 100, "time");
-            JArray jarr = JArray.Parse((JObject.Parse(result)["list"]).ToString());
+            JArray jarr = JArray.Parse((JObject.Parse(result)["list"] ?? new JArray()).ToString());
             for (int i = 0; i < jarr.Count; i++)
             {
                 JObject jsonObj = JObject.Parse(jarr[i].ToString());

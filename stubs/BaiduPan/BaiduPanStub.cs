@@ -1,5 +1,6 @@
 // Stand-in for Baidu Pan's list service, which can't be reached here: answers GET /api/list on
-// 127.0.0.1 by listing a local folder that stands for the drive, newest first.
+// 127.0.0.1 by listing a local folder that stands for the drive, newest first; like the service,
+// it answers a request without a bdstoken with an error and no list.
 // Usage: BaiduPan.exe <folder> [port, default 8086]
 using System;
 using System.IO;
@@ -41,6 +42,8 @@ namespace BaiduPan
 
         static JObject List(string root, HttpListenerRequest request)
         {
+            if (string.IsNullOrEmpty(request.QueryString["bdstoken"]))
+                return new JObject { ["errno"] = -6 };
             string dir = request.QueryString["dir"] ?? "/";
             string folder = Path.Combine(root, dir.TrimStart('/'));
             if (request.Url.AbsolutePath != "/api/list" || !Directory.Exists(folder))

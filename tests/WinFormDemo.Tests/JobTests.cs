@@ -122,6 +122,11 @@ public class JobTests : IDisposable
         for (int i = 0; i < 50; i++)
             tree.SelectedNode = i % 2 == 0 ? photos : docs;
         Assert.Equal("/docs", Get<MetroTextBox>(add, "txtServerPath").Text);
+        Assert.Equal(new[] { "/docs/work" }, Texts(docs.Nodes));
+        // A folder gone from the drive gets an error reply without a list.
+        Directory.Delete(Path.Combine(dir, "drive/photos"));
+        tree.SelectedNode = photos;
+        Assert.Empty(photos.Nodes);
     }
 
     [Fact]
@@ -180,7 +185,9 @@ public class JobTests : IDisposable
     [Fact]
     public void AddDialogNeedsCookieAndToken()
     {
-        Assert.Equal(new[] { "获取百度参数失败!" }, Boxes(() => new Form_Add("", "test", db)));
+        Form_Add add = null;
+        Assert.Equal(new[] { "获取百度参数失败!" }, Boxes(() => (add = new Form_Add("", "test", db)).Show()));
+        Assert.Empty(Get<TreeView>(add, "treeView_serverPath").Nodes);
         Assert.Equal(new[] { "获取百度参数失败!" }, Boxes(() => new Form_Add("BAIDUID=x", "", db)));
     }
 }
