@@ -62,7 +62,7 @@ namespace WinFormDemo
             metroLabel4.Visible = false;
         }
 
-        string getListUrl(string dir, int paggeIndex = 1, int pageSize = 100, string orderby = "time")
+        string getListUrl(string dir, int pageIndex = 1, int pageSize = 100, string orderby = "time")
         {
             // Each request computes its logid from the BAIDUID value read in the constructor.
             string logid = V8Helper.V8Methodstring(Logid);
