@@ -73,8 +73,7 @@ namespace WinFormDemo
             // (desc=1).
             string url = baiduUrl + "/api/list?dir=" + dir + "&bdstoken=" + baiduToken + "&logid=" + logid + "&num=" + pageSize.ToString() + "&order=" + orderby + "&desc=1&clienttype=0&showempty=0&web=1&page=1&channel=chunlei&web=1&app_id=YOUR_APP_ID";
             WebHelper webHelper = new WebHelper(baiduCookie);
-            var result = webHelper.Get(url);
-            return result;
+            return webHelper.Get(url);
         }
 
         private void metroButton1_Click(object sender, EventArgs e)
